@@ -13,7 +13,7 @@ namespace tabbinding.testtabs
     // @interface MMTabBarViewDelegate : NSObject
     [BaseType (typeof (NSObject))]
     [Model]
-    interface MMTabBarViewDelegate {
+    public interface MMTabBarViewDelegate {
         // -(NSString * _Nonnull)accessibilityStringForTabView:(NSTabView * _Nonnull)aTabView objectCount:(NSInteger)objectCount;
         [Export ("accessibilityStringForTabView:objectCount:")]
         string AccessibilityStringForTabViewObjectCount (NSTabView aTabView, int objectCount);

@@ -4,13 +4,12 @@ using Foundation;
 using AppKit;
 using CoreGraphics;
 using ObjCRuntime;
-using CoreAnimation;
 
 namespace tabbinding.testtabs
 {
 	// @interface MMTabBarView : NSView
 	[BaseType (typeof(NSView))]
-	interface MMTabBarView
+	public interface MMTabBarView
 	{
 		/// <summary>
 		/// Binds -numberOfTabViewItems as a method, not a property, so it is called as
