@@ -66,7 +66,7 @@ namespace ObjCRuntime
 			return "set" + char.ToUpper (selector [0]) + selector [1..] + ":";
 		}
 
-		// Between the declared managed type and the native one: NSUInteger is 64-bit, as uint and the enums are not.
+		// Between the declared managed type and the native one: an NSUInteger is a 64-bit ulong natively, a uint or an enum in src/.
 		internal static object Convert (object value, Type type)
 		{
 			if (value == null || type.IsInstanceOfType (value))
