@@ -120,7 +120,7 @@ public class TabBarTests
 		public void DidDetachTabViewItem (NSTabView tabView, NSTabViewItem item) { }
 		public void DidDropTabViewIteminTabBarView (NSTabView tabView, NSTabViewItem item, MMTabBarView tabBarView) { }
 		public bool DisableTabCloseForTabViewItem (NSTabView tabView, NSTabViewItem item) => false;
-		public NSImage ImageForTabViewItemOffsetStyleMask (NSTabView tabView, NSTabViewItem item, CGSize offset, uint styleMask) => null;
+		public NSImage ImageForTabViewItemOffsetStyleMask (NSTabView tabView, NSTabViewItem item, ref CGSize offset, ref nuint styleMask) => null;
 		public void ItemIsInOverflowMenu (NSTabView tabView, NSTabViewItem item, bool inOverflowMenu) { }
 		public NSMenu MenuForTabViewItem (NSTabView tabView, NSTabViewItem item) => null;
 		public MMTabBarView NewTabBarViewForDraggedTabViewItemAtPoint (NSTabView tabView, NSTabViewItem item, CGPoint point) => null;
@@ -130,6 +130,6 @@ public class TabBarTests
 		public void TabBarViewDidShow (NSTabView tabView, MMTabBarView tabBarView) { }
 		public string ToolTipForTabViewItem (NSTabView tabView, NSTabViewItem item) => null;
 		public bool ValidateOverflowMenuItem (NSTabView tabView, NSMenuItem menuItem, NSTabViewItem item) => false;
-		public NSDragOperation ValidateSlideOfProposedItemProposedIndexInTabBarView (NSTabView tabView, NSTabViewItem item, uint proposedIndex, MMTabBarView tabBarView) => default;
+		public NSDragOperation ValidateSlideOfProposedItemProposedIndexInTabBarView (NSTabView tabView, NSTabViewItem item, ref nuint proposedIndex, MMTabBarView tabBarView) => default;
 	}
 }

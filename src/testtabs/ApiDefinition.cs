@@ -48,7 +48,7 @@ namespace tabbinding.testtabs
 
         // -(NSImage * _Nonnull)tabView:(NSTabView * _Nonnull)aTabView imageForTabViewItem:(NSTabViewItem * _Nonnull)tabViewItem offset:(CGSize * _Nonnull)offset styleMask:(NSUInteger * _Nonnull)styleMask;
         [Export ("tabView:imageForTabViewItem:offset:styleMask:")]
-        NSImage ImageForTabViewItemOffsetStyleMask (NSTabView aTabView, NSTabViewItem tabViewItem, CGSize offset, uint styleMask);
+        NSImage ImageForTabViewItemOffsetStyleMask (NSTabView aTabView, NSTabViewItem tabViewItem, ref CGSize offset, ref nuint styleMask);
 
         // -(void)tabView:(NSTabView * _Nonnull)aTabView tabViewItem:(NSTabViewItem * _Nonnull)tabViewItem isInOverflowMenu:(BOOL)inOverflowMenu;
         [Export ("tabView:tabViewItem:isInOverflowMenu:")]
@@ -92,7 +92,7 @@ namespace tabbinding.testtabs
 
         // -(NSDragOperation)tabView:(NSTabView * _Nonnull)aTabView validateSlideOfProposedItem:(NSTabViewItem * _Nonnull)tabViewItem proposedIndex:(NSUInteger * _Nonnull)proposedIndex inTabBarView:(MMTabBarView * _Nonnull)tabBarView;
         [Export ("tabView:validateSlideOfProposedItem:proposedIndex:inTabBarView:")]
-        NSDragOperation ValidateSlideOfProposedItemProposedIndexInTabBarView (NSTabView aTabView, NSTabViewItem tabViewItem, uint proposedIndex, MMTabBarView tabBarView);
+        NSDragOperation ValidateSlideOfProposedItemProposedIndexInTabBarView (NSTabView aTabView, NSTabViewItem tabViewItem, ref nuint proposedIndex, MMTabBarView tabBarView);
 
         // -(void)tabView:(NSTabView * _Nonnull)aTabView willCloseTabViewItem:(NSTabViewItem * _Nonnull)tabViewItem;
         [Export ("tabView:willCloseTabViewItem:")]
